@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Beacon : MonoBehaviour
+{
+    public int tokens;
+}

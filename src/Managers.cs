@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Managers : MonoBehaviour
+{
+    public bool managerPackFreeFromRestoreBool;
+}
