@@ -17,7 +17,7 @@ public class Codes : MonoBehaviour
 
     public void CodeEnter()
     {
-        code = codeText.text.ToString();
+        code = codeText.text;
         if (code == "3300")
         {
             if (codeUsedBool[0] == false)
